@@ -41,5 +41,9 @@ namespace Xam14T_S {
             }
             return ret;
         }
+
+        private static void SetRegValue(string sKey, string sValue) {
+            Interaction.SaveSetting("Xam14T_S", "Settings", sKey, sValue);
+        }
     }
 }
