@@ -13,7 +13,6 @@ namespace Xam14T_S {
             try {
                 ret = "";
                 SetRegValue("EnableRegDialog", "false");
-                ret = "";
             }
             catch (Exception ex) {
                 // SetProjectError must run before Err() is read, or Number and Description would
@@ -32,7 +31,6 @@ namespace Xam14T_S {
                 // IIf returns object, so the "true"/"false" choice needs ToString before being
                 // stored.
                 SetRegValue("EnableNendoDialog", Conversions.ToString(Interaction.IIf(bEnabled, "true", "false")));
-                ret = "";
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
